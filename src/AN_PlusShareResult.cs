@@ -1,0 +1,7 @@
+public class AN_PlusShareResult {
+  public bool IsSucceeded;
+  public AN_PlusShareResult(bool isSucceeded)
+  {
+    IsSucceeded = isSucceeded;
+  }
+}
