@@ -13,7 +13,6 @@ public class AN_PlusShareListener : UnityEngine.MonoBehaviour {
   {
     // Boolean.Parse throws unless res reads "true" or "false" in any case, and then the callback
     // never runs.
-    AN_PlusShareResult arg = new AN_PlusShareResult(System.Boolean.Parse(res));
-    builderCallback(arg);
+    builderCallback(new AN_PlusShareResult(System.Boolean.Parse(res)));
   }
 }
