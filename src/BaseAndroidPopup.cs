@@ -12,7 +12,7 @@ public class BaseAndroidPopup : UnityEngine.MonoBehaviour {
   public void onDismissed(string data)
   {
     ActionComplete(AndroidDialogResult.CLOSED);
-    UnityEngine.Object.Destroy(base.gameObject);
+    UnityEngine.Object.Destroy(gameObject);
   }
   protected void DispatchAction(AndroidDialogResult res)
   {
